@@ -99,7 +99,7 @@ namespace JalteDex
 
         private void pictureBoxExit_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            this.Close();
         }
 
         public void updatePicture(System.IO.FileInfo fileInfo)
