@@ -23,9 +23,9 @@ namespace JalteDex
             this.pictureList.AddRange(directoryInfo.GetFiles("*.gif"));
 
             DirectoryInfo[] directoryInfoList = directoryInfo.GetDirectories();
-            foreach (DirectoryInfo directoryInfo2 in directoryInfoList)
+            foreach (DirectoryInfo subdirectoryInfo in directoryInfoList)
             {
-                recursiveExtractPicturesFromSubdirectory(directoryInfo2.FullName);
+                recursiveExtractPicturesFromSubdirectory(subdirectoryInfo.FullName);
             }
         }
 
