@@ -121,13 +121,13 @@ namespace JalteDex
         protected void updatePicturePosition(PictureBox pictureboxPicture)
         {
             double zoomRatio;
-            if ((double)this.Height / (double)this.Width < (double)pictureboxPicture.Image.Height / (double)pictureboxPicture.Image.Width)
+            if ((double)this.Height / this.Width < (double)pictureboxPicture.Image.Height / pictureboxPicture.Image.Width)
             {
-                zoomRatio = (double)this.Height / (double)pictureboxPicture.Image.Height * SlideshowProperties.pictureZoomPercent / 100;
+                zoomRatio = (double)this.Height / pictureboxPicture.Image.Height * SlideshowProperties.pictureZoomPercent / 100;
             }
             else
             {
-                zoomRatio = (double)this.Width / (double)pictureboxPicture.Image.Width * SlideshowProperties.pictureZoomPercent / 100;
+                zoomRatio = (double)this.Width / pictureboxPicture.Image.Width * SlideshowProperties.pictureZoomPercent / 100;
             }
             pictureboxPicture.Height = (int)(pictureboxPicture.Image.Height * zoomRatio);
             pictureboxPicture.Top = RandomProvider.next(this.Height - pictureboxPicture.Height);
